@@ -20,9 +20,8 @@ namespace BetterRaincoatIcon
         public void Awake()
         {
             // The bundle path is built by swapping the plugin's DLL file name for
-            // "betterraincoaticon", so the bundle must sit in the same folder as the DLL. If the
-            // DLL is renamed, the path stays unchanged and loading fails.
-            betterraincoaticon = AssetBundle.LoadFromFile(System.Reflection.Assembly.GetExecutingAssembly().Location.Replace(PluginName + ".dll", "betterraincoaticon"));
+            // "betterraincoaticon", so the bundle must sit in the same folder as the DLL.
+            betterraincoaticon = AssetBundle.LoadFromFile(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "betterraincoaticon"));
             // WaitForCompletion blocks until the buff asset is loaded, so both BuffDefs exist
             // before their icons are replaced.
             BuffDef raincoatufon = Addressables.LoadAssetAsync<BuffDef>("RoR2/DLC1/ImmuneToDebuff/bdImmuneToDebuffReady.asset").WaitForCompletion();
